@@ -1,0 +1,7 @@
+namespace INOUTALIMENTI.Class
+{
+    class dynamiccombobox
+    {
+    }
+
+}
