@@ -19,6 +19,7 @@ namespace INOUTALIMENTI
         {
             InitializeComponent();
             init_object();
+            set_tooltips();
         }
 
         /// <summary>
