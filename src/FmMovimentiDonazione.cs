@@ -21,7 +21,6 @@ namespace INOUTALIMENTI
         {
             InitializeComponent();
             this.donatori_id = donatori_id;
-            // La data della donazione parte da oggi, il valore iniziale del DateTimePicker.
             label_insegna.Text = load_insegna();
             load_datagrid();
             set_tooltips();
