@@ -8,7 +8,7 @@ namespace INOUTALIMENTI.Utility
     public class FoldersFilesPermissions
     {
         /// <summary>
-        /// Grants Everyone full control on the folder, inherited by its subfolders and files.
+        /// Grants the current user full control on the folder, inherited by its subfolders and files.
         /// NoPropagateInherit limits this to the folder's direct children.
         /// </summary>
         public static bool set_permission(string Path)
@@ -21,8 +21,8 @@ namespace INOUTALIMENTI.Utility
                 var info = new DirectoryInfo(Path);
                 var security = info.GetAccessControl();
 
-                security.AddAccessRule(new FileSystemAccessRule(new SecurityIdentifier(
-                   WellKnownSidType.WorldSid, null), FileSystemRights.FullControl, InheritanceFlags.ContainerInherit | InheritanceFlags.ObjectInherit, PropagationFlags.NoPropagateInherit, AccessControlType.Allow));
+                security.AddAccessRule(new FileSystemAccessRule(WindowsIdentity.GetCurrent().User,
+                   FileSystemRights.FullControl, InheritanceFlags.ContainerInherit | InheritanceFlags.ObjectInherit, PropagationFlags.NoPropagateInherit, AccessControlType.Allow));
                 info.SetAccessControl(security);
                 return true;
             }
