@@ -37,10 +37,9 @@ namespace INOUTALIMENTI.Utility
             }
             catch (Exception e)
             {
-                // On any failure the method returns null, so a caller that chains CreateCommand
-                // gets a NullReferenceException instead of the original error.
+                // The original error reaches the caller.
                 var error = e.InnerException?.Message;
-                return null;
+                throw;
             }
         }
 

@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Data.SQLite;
 using System.IO;
 using System.Linq;
 using INOUTALIMENTI.Class;
@@ -52,6 +53,10 @@ namespace INOUTALIMENTI.Tests
         {
             Assert.Equal("20261214", new convert_date().datetostring("14/12/2026"));
             Assert.Throws<FormatException>(() => new convert_date().datetostring("2026-12-14"));
+            new_database();
+            File.Delete("inout.sqlite");
+            Directory.CreateDirectory("inout.sqlite");
+            Assert.Throws<SQLiteException>(() => new db().connect_to_db());
             Assert.False(FoldersFilesPermissions.set_permission(""));
             Assert.False(FoldersFilesPermissions.set_permission(Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"))));
         }
