@@ -30,22 +30,22 @@ namespace INOUTALIMENTI.Tests
         {
             new_database();
             query("insert into richiedenti(cognome,nome,luogo_nascita,data_nascita,residenza,via,nc,num_unita) values('ROSSI','ANNA',1,'19800115',2,'VIA PO','3',4),('BIANCHI','LUCA',1,'19900101',9,'VIA PO','1',1);" +
-                  "insert into contribuenti(cognome,nome,luogo_nascita,data_nascita,ragionesociale,residenza,via,nc) values('VERDI','GINO',3,'19700228','',null,'','');");
+                  "insert into contribuenti(cognome,nome,luogo_nascita,data_nascita,ragionesociale,residenza,via,nc) values('VERDI','GINO',3,'19700228','',null,'',''),(null,null,null,null,'ALFA SRL',2,'VIA PO','5');");
             Assert.Equal(new[] { "1|ROSSI|ANNA|ROMA|15/01/1980|MILANO|VIA PO|3|4" }, rows(new grigliarichiedenti().get_grigliarichiedenti()));
-            Assert.Equal(new[] { "1|VERDI|GINO|NAPOLI|28/02/1970||||" }, rows(new grigliacontribuenti().get_grigliacontribuenti()));
+            Assert.Equal(new[] { "2|||||ALFA SRL|MILANO|VIA PO|5", "1|VERDI|GINO|NAPOLI|28/02/1970||||" }, rows(new grigliacontribuenti().get_grigliacontribuenti()));
         }
 
         [Fact]
         public void Movement_totals_and_contributions_keep_to_their_range_and_movement()
         {
             new_database();
-            query("insert into contribuenti(cognome,nome,luogo_nascita,data_nascita,ragionesociale,residenza,via,nc) values('VERDI','GINO',3,'19700201','',2,'VIA PO','1');" +
+            query("insert into contribuenti(cognome,nome,luogo_nascita,data_nascita,ragionesociale,residenza,via,nc) values('VERDI','GINO',3,'19700201','',2,'VIA PO','1'),(null,null,null,null,'ALFA SRL',1,'VIA PO','5');" +
                   "insert into movimenti_m(tipo,data,numero,rd_id) values('d','20261201',1,1),('d','20261210',2,1),('c','20261205',1,1),('d','20261211',3,1);" +
                   "insert into movimenti_d(movimenti_m_id,articoli_id,qta) values(1,1,5),(2,1,2),(2,2,1),(3,1,4),(4,1,100);" +
-                  "insert into contributi(movimenti_m_id,contribuenti_id,importo) values(1,1,10),(2,1,20);");
+                  "insert into contributi(movimenti_m_id,contribuenti_id,importo) values(1,1,10),(2,1,20),(2,2,30);");
             Assert.Equal(new[] { "1|PASTA|c|4", "1|PASTA|d|7", "2|RISO|d|1" },
                 rows(new Carico_Scarico_articoli().get_Carico_Scarico_articoli("20261201", "20261210")).OrderBy(r => r).ToArray());
-            Assert.Equal(new[] { "VERDI|GINO|NAPOLI|01/02/1970||MILANO|VIA PO|1|20" }, rows(new grigliacontributi().get_grigliacontributi(2)));
+            Assert.Equal(new[] { "||||ALFA SRL|ROMA|VIA PO|5|30", "VERDI|GINO|NAPOLI|01/02/1970||MILANO|VIA PO|1|20" }, rows(new grigliacontributi().get_grigliacontributi(2)));
         }
 
         [Fact]
