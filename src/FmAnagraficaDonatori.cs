@@ -3,6 +3,7 @@ using System.Windows.Forms;
 using System.Data.SQLite;
 using System.Data;
 using System.Drawing;
+using System.Text.RegularExpressions;
 
 using INOUTALIMENTI.Class;
 using INOUTALIMENTI.Utility;
@@ -168,8 +169,8 @@ namespace INOUTALIMENTI
 
         private void textBox_via_TextChanged(object sender, EventArgs e)
         {
-            (dataGridView_cerca_donatore.DataSource as DataTable).DefaultView.RowFilter = string.Format("insegna LIKE '%{0}%'", this.textBox_insegna.Text.Replace("'", "''"))
-                + " and " + string.Format("via LIKE '%{0}%'", this.textBox_via.Text.Replace("'", "''"));
+            (dataGridView_cerca_donatore.DataSource as DataTable).DefaultView.RowFilter = string.Format("insegna LIKE '%{0}%'", Regex.Replace(this.textBox_insegna.Text, @"[\[\]*%]", "[$0]").Replace("'", "''"))
+                + " and " + string.Format("via LIKE '%{0}%'", Regex.Replace(this.textBox_via.Text, @"[\[\]*%]", "[$0]").Replace("'", "''"));
         }
 
         private void button_clear_Click(object sender, EventArgs e)
@@ -182,8 +183,8 @@ namespace INOUTALIMENTI
 
         private void textBox_insegna_TextChanged(object sender, EventArgs e)
         {
-            (dataGridView_cerca_donatore.DataSource as DataTable).DefaultView.RowFilter = string.Format("insegna LIKE '%{0}%'", this.textBox_insegna.Text.Replace("'", "''"))
-    + " and " + string.Format("via LIKE '%{0}%'", this.textBox_via.Text.Replace("'", "''"));
+            (dataGridView_cerca_donatore.DataSource as DataTable).DefaultView.RowFilter = string.Format("insegna LIKE '%{0}%'", Regex.Replace(this.textBox_insegna.Text, @"[\[\]*%]", "[$0]").Replace("'", "''"))
+    + " and " + string.Format("via LIKE '%{0}%'", Regex.Replace(this.textBox_via.Text, @"[\[\]*%]", "[$0]").Replace("'", "''"));
         }
 
         private void dataGridView_cerca_donatore_CellClick(object sender, DataGridViewCellEventArgs e)

@@ -51,6 +51,8 @@ namespace INOUTALIMENTI.Tests
             Assert.Single(grid.Rows.Cast<DataGridViewRow>());
             control<TextBox>(fm, "textBox_via").Text = "PO";
             Assert.Empty(grid.Rows.Cast<DataGridViewRow>());
+            control<TextBox>(fm, "textBox_insegna").Text = "CO*P";
+            Assert.Empty(grid.Rows.Cast<DataGridViewRow>());
 
             control<Button>(fm, "button_clear").PerformClick();
             Assert.Equal(new[] { "Inserisci insegna!" }, messages(() => control<Button>(fm, "button_salvadonatore").PerformClick()));
