@@ -121,15 +121,21 @@ namespace INOUTALIMENTI
             cmd.Parameters.AddWithValue("@insegna", textBox_insegna.Text.ToString().Trim().ToUpper());
             cmd.Parameters.AddWithValue("@citta_id", cittaid);
             cmd.Parameters.AddWithValue("@via", textBox_via.Text.ToString().Trim().ToUpper());
-            cmd.ExecuteNonQuery();
-            // Get Auto increment Id
-            cmd.CommandText = "select last_insert_rowid()";
-            // SQLite returns last_insert_rowid() as Int64, so it must be unboxed as Int64 before
-            // narrowing to int. The same command and connection are reused for this query.
-            int LastID = (int)(Int64)cmd.ExecuteScalar();
-
-            cmd.Dispose();
-            mdd.connect_to_db_close();
+            int LastID;
+            try
+            {
+                cmd.ExecuteNonQuery();
+                // Get Auto increment Id
+                cmd.CommandText = "select last_insert_rowid()";
+                // SQLite returns last_insert_rowid() as Int64, so it must be unboxed as Int64 before
+                // narrowing to int. The same command and connection are reused for this query.
+                LastID = (int)(Int64)cmd.ExecuteScalar();
+            }
+            finally
+            {
+                cmd.Dispose();
+                mdd.connect_to_db_close();
+            }
             TopMost = false;
             System.Windows.Forms.MessageBox.Show("Donatore inserito con successo!");
             TopMost = true;
