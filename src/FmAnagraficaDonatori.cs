@@ -173,10 +173,18 @@ namespace INOUTALIMENTI
             e.Handled = true;
         }
 
+        /// <summary>
+        /// testo per il filtro LIKE: caratteri jolly e parentesi quadre tra [], apici raddoppiati
+        /// </summary>
+        private static string like_text(string text)
+        {
+            return Regex.Replace(text, @"[\[\]*%]", "[$0]").Replace("'", "''");
+        }
+
         private void textBox_via_TextChanged(object sender, EventArgs e)
         {
-            (dataGridView_cerca_donatore.DataSource as DataTable).DefaultView.RowFilter = string.Format("insegna LIKE '%{0}%'", Regex.Replace(this.textBox_insegna.Text, @"[\[\]*%]", "[$0]").Replace("'", "''"))
-                + " and " + string.Format("via LIKE '%{0}%'", Regex.Replace(this.textBox_via.Text, @"[\[\]*%]", "[$0]").Replace("'", "''"));
+            (dataGridView_cerca_donatore.DataSource as DataTable).DefaultView.RowFilter = string.Format("insegna LIKE '%{0}%'", like_text(this.textBox_insegna.Text))
+                + " and " + string.Format("via LIKE '%{0}%'", like_text(this.textBox_via.Text));
         }
 
         private void button_clear_Click(object sender, EventArgs e)
@@ -189,8 +197,8 @@ namespace INOUTALIMENTI
 
         private void textBox_insegna_TextChanged(object sender, EventArgs e)
         {
-            (dataGridView_cerca_donatore.DataSource as DataTable).DefaultView.RowFilter = string.Format("insegna LIKE '%{0}%'", Regex.Replace(this.textBox_insegna.Text, @"[\[\]*%]", "[$0]").Replace("'", "''"))
-    + " and " + string.Format("via LIKE '%{0}%'", Regex.Replace(this.textBox_via.Text, @"[\[\]*%]", "[$0]").Replace("'", "''"));
+            (dataGridView_cerca_donatore.DataSource as DataTable).DefaultView.RowFilter = string.Format("insegna LIKE '%{0}%'", like_text(this.textBox_insegna.Text))
+    + " and " + string.Format("via LIKE '%{0}%'", like_text(this.textBox_via.Text));
         }
 
         private void dataGridView_cerca_donatore_CellClick(object sender, DataGridViewCellEventArgs e)
