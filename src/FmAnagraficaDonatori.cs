@@ -109,7 +109,6 @@ namespace INOUTALIMENTI
         private int save_donatore()
         {
             db mdd = new db();
-            convert_date cd = new convert_date();
             SQLiteCommand cmd = mdd.connect_to_db().CreateCommand();
             int? cittaid = null;
             // Convert.ToInt32 turns a null SelectedValue into 0, so with no city chosen the row is

@@ -84,7 +84,6 @@ namespace INOUTALIMENTI
         private void save_settings()
         {
             db connessione = new db();
-            convert_date convert = new convert_date();
             SQLiteCommand command_update = connessione.connect_to_db().CreateCommand();
             for (int i = 0; i < dataGridView_settings.RowCount; i++)
             {

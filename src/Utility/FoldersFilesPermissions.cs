@@ -13,8 +13,6 @@ namespace INOUTALIMENTI.Utility
         /// </summary>
         public static bool set_permission(string Path)
         {
-            var sid = new SecurityIdentifier(WellKnownSidType.AuthenticatedUserSid, null);
-            var accessRule = new FileSystemAccessRule(sid, FileSystemRights.Write, AccessControlType.Allow);
             // Returns false, with no change, when the path is empty or the folder does not exist.
             if (!string.IsNullOrEmpty(Path) && Directory.Exists(Path))
             {
