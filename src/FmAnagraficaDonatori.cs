@@ -65,9 +65,7 @@ namespace INOUTALIMENTI
                 imgColumn.Name ="1";
                 imgColumn.HeaderText = "Dona";
                 imgColumn.ImageLayout = DataGridViewImageCellLayout.Normal;
-                Image img = Resources.gotonext_32x32;
-
-                imgColumn.Image = img;
+                imgColumn.Image = Resources.gotonext_32x32;
                 this.dataGridView_cerca_donatore.Columns.Add(imgColumn);
                 add_actionbutton = false;
             }
@@ -78,8 +76,7 @@ namespace INOUTALIMENTI
             comboBox_residenza.Items.Clear();
             db md = new db();
             SQLiteCommand cmd = md.connect_to_db().CreateCommand();
-            string CommandText = "Select * from citta order by descr;";
-            cmd.CommandText = CommandText;
+            cmd.CommandText = "Select * from citta order by descr;";
             SQLiteDataAdapter SQLiteDa = new SQLiteDataAdapter(cmd);
             DataTable dt = new DataTable();
             SQLiteDa.Fill(dt);
@@ -110,16 +107,14 @@ namespace INOUTALIMENTI
         {
             db mdd = new db();
             SQLiteCommand cmd = mdd.connect_to_db().CreateCommand();
-            int? cittaid = null;
             // Convert.ToInt32 turns a null SelectedValue into 0, so with no city chosen the row is
             // saved with citta_id 0.
-            cittaid = Convert.ToInt32(comboBox_residenza.SelectedValue);
-            string CommandTextt = "INSERT into donatori(insegna,citta_id,via) VALUES(@insegna,@citta_id,@via);";
-            cmd.CommandText = CommandTextt;
+            int cittaid = Convert.ToInt32(comboBox_residenza.SelectedValue);
+            cmd.CommandText = "INSERT into donatori(insegna,citta_id,via) VALUES(@insegna,@citta_id,@via);";
             // Sign name and street are trimmed and upper-cased before storing.
-            cmd.Parameters.AddWithValue("@insegna", textBox_insegna.Text.ToString().Trim().ToUpper());
+            cmd.Parameters.AddWithValue("@insegna", textBox_insegna.Text.Trim().ToUpper());
             cmd.Parameters.AddWithValue("@citta_id", cittaid);
-            cmd.Parameters.AddWithValue("@via", textBox_via.Text.ToString().Trim().ToUpper());
+            cmd.Parameters.AddWithValue("@via", textBox_via.Text.Trim().ToUpper());
             int LastID;
             try
             {

@@ -68,8 +68,7 @@ namespace INOUTALIMENTI
             if (add_actionbutton == true)
             {
                 DataGridViewColumn dataGridViewColumn1 = new DataGridViewColumn();
-                DataGridViewCell cell = new DataGridViewTextBoxCell();
-                dataGridViewColumn1.CellTemplate = cell;
+                dataGridViewColumn1.CellTemplate = new DataGridViewTextBoxCell();
                 dataGridViewColumn1.HeaderText = "Nuovo Valore";
                 dataGridViewColumn1.ValueType = typeof(string);
                 dataGridViewColumn1.ReadOnly = false;
