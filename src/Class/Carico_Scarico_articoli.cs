@@ -21,9 +21,7 @@ namespace INOUTALIMENTI.Class
 
             // This returns one row per article and tipo. The sum column has no alias, so its grid
             // header is the expression text.
-            string data = @"select articoli.id,articoli.dsc as Prodotto,movimenti_m.tipo,sum(qta) from movimenti_d join articoli on movimenti_d.articoli_id = articoli.id join movimenti_m on movimenti_m.id = movimenti_d.movimenti_m_id where movimenti_m.data >=@da and movimenti_m.data <=@a GROUP BY articoli.id,articoli.dsc,movimenti_m.tipo; ";
-
-            load_gridview.CommandText = data;
+            load_gridview.CommandText = @"select articoli.id,articoli.dsc as Prodotto,movimenti_m.tipo,sum(qta) from movimenti_d join articoli on movimenti_d.articoli_id = articoli.id join movimenti_m on movimenti_m.id = movimenti_d.movimenti_m_id where movimenti_m.data >=@da and movimenti_m.data <=@a GROUP BY articoli.id,articoli.dsc,movimenti_m.tipo; ";
             load_gridview.Parameters.AddWithValue("@da", da);
             load_gridview.Parameters.AddWithValue("@a", a);
             SQLiteDataAdapter da_gridview = new SQLiteDataAdapter(load_gridview);

@@ -12,8 +12,7 @@ namespace INOUTALIMENTI.Class
             SQLiteCommand mycommand = db_connessione.connect_to_db().CreateCommand();
             // REPLACE turns the decimal point into a comma for display, so Giacenza comes back as
             // text. The inner join hides articles that have no giacenze row.
-            string str = "Select articoli.id as Id,dsc as Prodotto,um as UM,REPLACE(giacenza,'.',',') as Giacenza from articoli join giacenze on articoli.id=giacenze.articoli_id order by dsc;";
-            mycommand.CommandText = str;
+            mycommand.CommandText = "Select articoli.id as Id,dsc as Prodotto,um as UM,REPLACE(giacenza,'.',',') as Giacenza from articoli join giacenze on articoli.id=giacenze.articoli_id order by dsc;";
             var da = new SQLiteDataAdapter(mycommand);
             DataTable dt = new DataTable();
             da.Fill(dt);

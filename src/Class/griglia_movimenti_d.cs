@@ -17,8 +17,7 @@ namespace INOUTALIMENTI.Class
 
             // m_id is an int, so concatenating it adds only digits to the SQL text. Rows are
             // returned in no defined order because there is no ORDER BY.
-            string data = "select articoli.dsc as Prodotto, articoli.um as UM, movimenti_d.qta as Quantità from movimenti_d JOIN articoli ON movimenti_d.articoli_id=articoli.id WHERE movimenti_d.movimenti_m_id =" + m_id;
-            load_gridview.CommandText = data;
+            load_gridview.CommandText = "select articoli.dsc as Prodotto, articoli.um as UM, movimenti_d.qta as Quantità from movimenti_d JOIN articoli ON movimenti_d.articoli_id=articoli.id WHERE movimenti_d.movimenti_m_id =" + m_id;
             SQLiteDataAdapter da_gridview = new SQLiteDataAdapter(load_gridview);
 
             DataTable dt_gridview = new DataTable();

@@ -16,8 +16,7 @@ namespace INOUTALIMENTI.Class
             db connessione = new db();
             SQLiteCommand load_gridview = connessione.connect_to_db().CreateCommand();
 
-            string data = "Select id as Id,setting as Impostazione, value as Valore,descr as Descrizione from settings;";
-            load_gridview.CommandText = data;
+            load_gridview.CommandText = "Select id as Id,setting as Impostazione, value as Valore,descr as Descrizione from settings;";
             SQLiteDataAdapter da_gridview = new SQLiteDataAdapter(load_gridview);
 
             DataTable dt_gridview = new DataTable();

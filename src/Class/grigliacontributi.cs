@@ -19,8 +19,7 @@ namespace INOUTALIMENTI.Class
             // data_nascita is stored as yyyyMMdd. The substr calls rebuild dd/MM/yyyy from
             // characters 7–8, 5–6 and 1–4. The left joins keep contributors without a birthplace or
             // a residence.
-            string data = "Select cognome as Cognome,nome as Nome,x.descr as 'Nato a',(substr(data_nascita, 7,2)|| '/' ||substr(data_nascita, 5,2)|| '/' ||substr(data_nascita, 1,4)) as Il,ragionesociale as RagSoc,y.descr as 'Sede in',Via as Via,nc as NC,Importo as 'Importo €' from contributi join contribuenti as z on contributi.contribuenti_id=z.id left join citta as x on z.luogo_nascita = x.id left join citta as y on z.residenza = y.id WHERE contributi.movimenti_m_id=" + m_id + " ORDER BY cognome, nome, ragionesociale;";
-            load_gridview.CommandText = data;
+            load_gridview.CommandText = "Select cognome as Cognome,nome as Nome,x.descr as 'Nato a',(substr(data_nascita, 7,2)|| '/' ||substr(data_nascita, 5,2)|| '/' ||substr(data_nascita, 1,4)) as Il,ragionesociale as RagSoc,y.descr as 'Sede in',Via as Via,nc as NC,Importo as 'Importo €' from contributi join contribuenti as z on contributi.contribuenti_id=z.id left join citta as x on z.luogo_nascita = x.id left join citta as y on z.residenza = y.id WHERE contributi.movimenti_m_id=" + m_id + " ORDER BY cognome, nome, ragionesociale;";
             SQLiteDataAdapter da_gridview = new SQLiteDataAdapter(load_gridview);
 
             DataTable dt_gridview = new DataTable();

@@ -15,8 +15,7 @@ namespace INOUTALIMENTI.Class
             db connessione = new db();
             SQLiteCommand load_gridview = connessione.connect_to_db().CreateCommand();
 
-            string data = "Select donatori.id as Id,insegna as Insegna,citta.descr as Città, via as Via from donatori left join citta on donatori.citta_id=citta.id ORDER BY insegna;";
-            load_gridview.CommandText = data;
+            load_gridview.CommandText = "Select donatori.id as Id,insegna as Insegna,citta.descr as Città, via as Via from donatori left join citta on donatori.citta_id=citta.id ORDER BY insegna;";
             SQLiteDataAdapter da_gridview = new SQLiteDataAdapter(load_gridview);
 
             DataTable dt_gridview = new DataTable();

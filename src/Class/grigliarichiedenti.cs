@@ -12,8 +12,7 @@ namespace INOUTALIMENTI.Class
             SQLiteCommand mycommand = db_connessione.connect_to_db().CreateCommand();
             // Both city joins are inner joins, so a recipient is listed only if both the birth
             // city and the residence city exist in citta. Dates become dd/mm/yyyy.
-            string str = "Select z.id as Id,cognome as Cognome,nome as Nome,x.descr as 'Nato a',(substr(data_nascita, 7,2)|| '/' ||substr(data_nascita, 5,2)|| '/' ||substr(data_nascita, 1,4)) as Il,y.descr as 'Residete in',via as Via,nc as NC,num_unita as Num_Unità from richiedenti as z join citta as x on z.luogo_nascita = x.id join citta as y on z.residenza = y.id ORDER BY cognome;";
-            mycommand.CommandText = str;
+            mycommand.CommandText = "Select z.id as Id,cognome as Cognome,nome as Nome,x.descr as 'Nato a',(substr(data_nascita, 7,2)|| '/' ||substr(data_nascita, 5,2)|| '/' ||substr(data_nascita, 1,4)) as Il,y.descr as 'Residete in',via as Via,nc as NC,num_unita as Num_Unità from richiedenti as z join citta as x on z.luogo_nascita = x.id join citta as y on z.residenza = y.id ORDER BY cognome;";
             var da = new SQLiteDataAdapter(mycommand);
             DataTable dt = new DataTable();
             da.Fill(dt);
