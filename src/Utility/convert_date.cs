@@ -5,7 +5,6 @@ namespace INOUTALIMENTI.Utility
 {
     class convert_date
     {
-        private string date;
         /// <summary>
         /// Turns text in dd/MM/yyyy form into yyyyMMdd, which sorts correctly as plain text, so
         /// stored dates can be compared with &gt;= and &lt;=. Any other format throws
@@ -13,8 +12,7 @@ namespace INOUTALIMENTI.Utility
         /// </summary>
         public string datetostring(string d)
         {
-            date = DateTime.ParseExact(d,"dd/MM/yyyy",CultureInfo.InvariantCulture).ToString("yyyyMMdd");
-            return date;
+            return DateTime.ParseExact(d,"dd/MM/yyyy",CultureInfo.InvariantCulture).ToString("yyyyMMdd");
         }
     }
 }
