@@ -150,14 +150,14 @@ namespace INOUTALIMENTI
             // Builds the typed prefix: the text before the caret plus the new key. An exact match
             // is preferred, then the first item that starts with the prefix. If nothing matches,
             // the index becomes -1 and the selection is cleared.
-            string str = comboBox_residenza.Text.Substring(0, comboBox_residenza.SelectionStart) + e.KeyChar.ToString();
-            int num = comboBox_residenza.FindStringExact(str);
-            if (num == -1)
+            string prefix = comboBox_residenza.Text.Substring(0, comboBox_residenza.SelectionStart) + e.KeyChar.ToString();
+            int index = comboBox_residenza.FindStringExact(prefix);
+            if (index == -1)
             {
-                num = comboBox_residenza.FindString(str);
+                index = comboBox_residenza.FindString(prefix);
             }
-            comboBox_residenza.SelectedIndex = num;
-            comboBox_residenza.SelectionStart = str.Length;
+            comboBox_residenza.SelectedIndex = index;
+            comboBox_residenza.SelectionStart = prefix.Length;
             // Selects the auto-completed tail after the typed prefix, so the next key press
             // replaces it.
             comboBox_residenza.SelectionLength = comboBox_residenza.Text.Length - comboBox_residenza.SelectionStart;
