@@ -20,27 +20,18 @@ namespace INOUTALIMENTI.Utility
         {
             // Opens lazily and reopens a closed connection, so repeated calls on one instance
             // share a single connection.
-            try
+            if (MyConn == null)
             {
-                if (MyConn == null)
-                {
-                    MyConn = new SQLiteConnection(ConnStr);
-                    MyConn.Open();
-                    return MyConn;
-                }
-                if (MyConn.State == ConnectionState.Closed)
-                {
-                    MyConn.Open();
-                    return MyConn;
-                }
+                MyConn = new SQLiteConnection(ConnStr);
+                MyConn.Open();
                 return MyConn;
             }
-            catch (Exception e)
+            if (MyConn.State == ConnectionState.Closed)
             {
-                // The original error reaches the caller.
-                var error = e.InnerException?.Message;
-                throw;
+                MyConn.Open();
+                return MyConn;
             }
+            return MyConn;
         }
 
         /// <summary>
