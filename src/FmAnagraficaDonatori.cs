@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using System.Data.SQLite;
 using System.Data;
-using System.Drawing;
 using System.Text.RegularExpressions;
 
 using INOUTALIMENTI.Class;
